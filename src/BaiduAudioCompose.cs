@@ -22,8 +22,8 @@ namespace RenleVio
        static  MediaElement playback;
 
         /// <summary>
-        /// The token request runs only when BaiduAudioRecognize.myToken is empty. When it runs, the
-        /// response's access_token field is read into myToken.
+        /// The token request runs only when BaiduAudioRecognize.myToken is empty, and the response's
+        /// access_token field is kept in myToken. Otherwise BaiduAudioRecognize.myToken is copied.
         /// </summary>
         static async Task getToken()
         {
@@ -40,7 +40,8 @@ namespace RenleVio
                 info = null;
                 obbject = null;
             }
-            myToken = BaiduAudioRecognize.myToken;
+            else
+                myToken = BaiduAudioRecognize.myToken;
         }
         /// <summary>
         /// Posts the text and plays the returned audio. getToken must finish before getParameter,
