@@ -13,7 +13,7 @@ namespace RenleVio
     public class BaiduAudioCompose
     {
         static HttpClient client;
-        static string serverURL = "https://tsn.baidu.com/text2audio";
+        public static string serverURL = "https://tsn.baidu.com/text2audio";
         static string myToken = "";
         private static string apiKey = "YOUR_API_KEY";
         private static string secretKey = "YOUR_SECRET_KEY";
@@ -30,7 +30,7 @@ namespace RenleVio
             if(string.IsNullOrEmpty(BaiduAudioRecognize.myToken))
             {
                 client = new HttpClient();
-                 string authHost = $"https://openapi.baidu.com/oauth/2.0/token?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
+                 string authHost = $"{BaiduAudioRecognize.tokenURL}?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
                  string str = await client.GetStringAsync(authHost);
                 string info = str;
                 str = null;

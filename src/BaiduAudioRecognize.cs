@@ -8,7 +8,8 @@ namespace RenleVio
     public class BaiduAudioRecognize
     {
         static HttpClient client;
-        static string serverURL = "https://vop.baidu.com/server_api";
+        public static string serverURL = "https://vop.baidu.com/server_api";
+        public static string tokenURL = "https://openapi.baidu.com/oauth/2.0/token";
        public static string myToken = "";
         private static string apiKey = "YOUR_API_KEY";
         private static string secretKey = "YOUR_SECRET_KEY";
@@ -22,7 +23,7 @@ namespace RenleVio
             if (string.IsNullOrEmpty(myToken))
             {
                 client = new HttpClient();
-                string authHost = $"https://openapi.baidu.com/oauth/2.0/token?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
+                string authHost = $"{tokenURL}?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
                 string str = await client.GetStringAsync(authHost);
                 string info = str;
                 str = null;

@@ -26,7 +26,7 @@ namespace RenleVio
     }
     public class BaiduTransApi
     {
-        private static string TRANS_API_HOST = "https://api.fanyi.baidu.com/api/trans/vip/translate";
+        public static string TRANS_API_HOST = "https://api.fanyi.baidu.com/api/trans/vip/translate";
         private static string appid = "YOUR_APP_ID";
         private static string securityKey = "YOUR_SECURITY_KEY";
        static HttpClient client;
