@@ -87,6 +87,8 @@ namespace RenleVio
             }
             var memoryStream = new Windows.Storage.Streams.InMemoryRandomAccessStream();
             await memoryStream.WriteAsync(buffer);
+            // Writing leaves the stream at its end; the player reads from the start.
+            memoryStream.Seek(0);
             return memoryStream;
         }
        /// <summary>
