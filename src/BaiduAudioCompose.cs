@@ -29,7 +29,7 @@ namespace RenleVio
         {
             if(string.IsNullOrEmpty(BaiduAudioRecognize.myToken))
             {
-                client = new HttpClient();
+                client = client ?? new HttpClient();
                  string authHost = $"{BaiduAudioRecognize.tokenURL}?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
                  string str = await client.GetStringAsync(authHost);
                 string info = str;
@@ -49,7 +49,7 @@ namespace RenleVio
         /// </summary>
         public static async Task getCompose(string msg)
         {
-           client = new HttpClient();
+           client = client ?? new HttpClient();
             await getToken();
             HttpContent content = getParameter(msg);
              HttpResponseMessage response = await client.PostAsync(serverURL, content);

@@ -32,12 +32,12 @@ namespace RenleVio
        static HttpClient client;
 
         /// <summary>
-        /// A new HttpClient is made on every call. The response text is deserialized directly into
-        /// Translate.
+        /// One HttpClient is made on the first call and kept for the rest. The response text is
+        /// deserialized directly into Translate.
         /// </summary>
         public static async Task<Translate> getTransResult(string query, string from,string to)
         {
-            client = new HttpClient();
+            client = client ?? new HttpClient();
             HttpContent content = buildParams(query, from, to);
             HttpResponseMessage response = await client.PostAsync(TRANS_API_HOST, content);
             HttpResponseMessage res = response;
