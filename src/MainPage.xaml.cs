@@ -142,6 +142,11 @@ namespace RenleVio
                 Sound.Source = new Uri("ms-appx:///Assets/Speech Sleep.wav");
                 Sound.Play();
             }
+            else if (e.HoldingState == Windows.UI.Input.HoldingState.Canceled)
+            {
+                // A canceled hold drops the recording, but the capture still has to end.
+                _ = recoder.Stop();
+            }
         }
     }
 }
