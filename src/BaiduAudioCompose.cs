@@ -31,14 +31,9 @@ namespace RenleVio
             {
                 client = client ?? new HttpClient();
                  string authHost = $"{BaiduAudioRecognize.tokenURL}?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
-                 string str = await client.GetStringAsync(authHost);
-                string info = str;
-                str = null;
-                 var obbject = new { access_token = "" };
-                myToken = JsonConvert.DeserializeAnonymousType(info, obbject).access_token;
-                authHost = null;
-                info = null;
-                obbject = null;
+                 string info = await client.GetStringAsync(authHost);
+                 var template = new { access_token = "" };
+                myToken = JsonConvert.DeserializeAnonymousType(info, template).access_token;
             }
             else
                 myToken = BaiduAudioRecognize.myToken;
@@ -53,11 +48,7 @@ namespace RenleVio
             await getToken();
             HttpContent content = getParameter(msg);
              HttpResponseMessage response = await client.PostAsync(serverURL, content);
-             HttpResponseMessage res = response;
-             response = null;
-             Stream stream = await res.Content.ReadAsStreamAsync();
-             Stream str = stream;
-            stream = null;
+             Stream stream = await response.Content.ReadAsStreamAsync();
              // The MediaElement is created once and shared by all calls. Stop therefore halts
              // audio still playing from an earlier call before the new source is set.
              if (playback == null)
@@ -65,7 +56,7 @@ namespace RenleVio
                 playback = new MediaElement();
             }
             playback.Stop();
-            var memoryStream = await Convert(str);
+            var memoryStream = await Convert(stream);
             // The response body is handed to the player as MP3 audio.
             playback.SetSource(memoryStream,"audio/mp3");
             playback.Play();

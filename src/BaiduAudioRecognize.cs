@@ -24,15 +24,10 @@ namespace RenleVio
             {
                 client = new HttpClient();
                 string authHost = $"{tokenURL}?grant_type=client_credentials&client_id={apiKey}&client_secret={secretKey}";
-                string str = await client.GetStringAsync(authHost);
-                string info = str;
-                str = null;
-                var obbject = new { access_token = "" };
-                var tk = JsonConvert.DeserializeAnonymousType(info, obbject);
+                string info = await client.GetStringAsync(authHost);
+                var template = new { access_token = "" };
+                var tk = JsonConvert.DeserializeAnonymousType(info, template);
                 myToken = tk.access_token;
-                authHost = null;
-                info = null;
-                obbject = null;
             }
         }
         /// <summary>
@@ -41,17 +36,13 @@ namespace RenleVio
         public static async Task<string> Recognize(byte[] buffer)
         {
             await getToken();
-            HttpContent stream = new ByteArrayContent(buffer);
-            stream.Headers.Add("Content-Type", "audio/wav; rate=16000");
+            HttpContent body = new ByteArrayContent(buffer);
+            body.Headers.Add("Content-Type", "audio/wav; rate=16000");
            
             // The cuid and token travel in the query string, not in the body.
-            HttpResponseMessage response = await client.PostAsync(serverURL + "?cuid=" + cuid + "&token=" + myToken, stream);
-           HttpResponseMessage res = response;
-            response = null;
-            string content = await res.Content.ReadAsStringAsync();
-            string o = content;
-            content = null;
-            return o;
+            HttpResponseMessage response = await client.PostAsync(serverURL + "?cuid=" + cuid + "&token=" + myToken, body);
+            string content = await response.Content.ReadAsStringAsync();
+            return content;
         }
     }
 }

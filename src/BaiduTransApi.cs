@@ -40,14 +40,8 @@ namespace RenleVio
             client = client ?? new HttpClient();
             HttpContent content = buildParams(query, from, to);
             HttpResponseMessage response = await client.PostAsync(TRANS_API_HOST, content);
-            HttpResponseMessage res = response;
-            response = null;
-            string result = await res.Content.ReadAsStringAsync();
-            string str = result;
-            result = null;
-            var st = JsonConvert.DeserializeObject<Translate>(str);
-            str = null;
-            return st;
+            string result = await response.Content.ReadAsStringAsync();
+            return JsonConvert.DeserializeObject<Translate>(result);
         }
 
         private static HttpContent buildParams(string query, string from, string to)
