@@ -29,7 +29,7 @@ namespace RenleVio
 {
     public sealed partial class MainPage : Page
     {
-        public AudioRecorder recoder;
+        public AudioRecorder recorder;
 
         public MainPage()
         {
@@ -51,8 +51,8 @@ namespace RenleVio
         {
             Sound.Source = new Uri("ms-appx:///Assets/Speech On.wav");
             Sound.Play();
-            recoder = new AudioRecorder();
-            recoder.Record();
+            recorder = new AudioRecorder();
+            recorder.Record();
             ContentDialog contentDialog = new ContentDialog();
             TextBlock textBlock1 = new TextBlock { Text = "采集语音数据中", Style = (Style)Application.Current.Resources["SubheaderTextBlockStyle"] };
             contentDialog.Title = "提示";
@@ -73,35 +73,24 @@ namespace RenleVio
         {
             try
             {
-                byte[] bytes = await recoder.Stop();
-                string result = await BaiduAudioRecognize.Recognize(bytes);
-                bytes = null;
-                string jsonstr = result;
-                result = null;
+                byte[] bytes = await recorder.Stop();
+                string jsonstr = await BaiduAudioRecognize.Recognize(bytes);
                 RecognizeResult jsonobj = JsonConvert.DeserializeObject<RecognizeResult>(jsonstr);
                 if (jsonobj.err_msg == "success.")
                 {
                     SendBubbles sb = new SendBubbles();
 
-                    string todeleteChars = jsonobj.result[0];
-                    if (todeleteChars[todeleteChars.Length - 1] == 0xff0c)
-                        todeleteChars = todeleteChars.Remove(todeleteChars.Length - 1);
+                    string text = jsonobj.result[0];
+                    if (text[text.Length - 1] == 0xff0c)
+                        text = text.Remove(text.Length - 1);
 
-                    sb.msg = todeleteChars;
+                    sb.msg = text;
                     panel.Children.Add(sb);
 
                     ReceiveBubbles rb = new ReceiveBubbles();
-                    ReceiveBubbles rmsg = rb;
-                    String m = rmsg.msg;
                     Translate translate = await BaiduTransApi.getTransResult(sb.msg, "auto", "en");
-                    rmsg.msg = translate.trans_result[0].dst;
-                    rmsg = null;
-                    translate = null;
+                    rb.msg = translate.trans_result[0].dst;
                     panel.Children.Add(rb);
-
-                    sb = null;
-                    todeleteChars = null;
-                    rb = null;
                 }
                 else
                 {                    
@@ -112,11 +101,7 @@ namespace RenleVio
                     ReceiveBubbles rb = new ReceiveBubbles();
                     rb.msg = "对不起，我没有听明白";
                     panel.Children.Add(rb);
-                    sb = null;
-                    rb = null;
                 }
-                jsonstr = null;
-                jsonobj = null;
             }
             catch (Exception ex)
             {
@@ -131,8 +116,8 @@ namespace RenleVio
             {
                 Sound.Source = new Uri("ms-appx:///Assets/Speech On.wav");
                 Sound.Play();
-                recoder = new AudioRecorder();
-                recoder.Record();
+                recorder = new AudioRecorder();
+                recorder.Record();
             }
             else if (e.HoldingState == Windows.UI.Input.HoldingState.Completed)
             {
@@ -145,7 +130,7 @@ namespace RenleVio
             else if (e.HoldingState == Windows.UI.Input.HoldingState.Canceled)
             {
                 // A canceled hold drops the recording, but the capture still has to end.
-                _ = recoder.Stop();
+                _ = recorder.Stop();
             }
         }
     }
